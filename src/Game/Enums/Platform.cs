@@ -1,0 +1,4 @@
+namespace DeltaDash.Game.Enums
+{
+    public enum Platform { Desktop }
+}

@@ -1,0 +1,4 @@
+namespace DeltaDash.Game.Enums.Settings
+{
+    public enum MainSettings { RichPresence }
+}

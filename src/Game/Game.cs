@@ -1,0 +1,6 @@
+namespace DeltaDash.Game
+{
+    public class Game : GameBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeltaDash.Game.Platform.Desktop
+{
+    public class UnixProvider : IPlatformProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeltaDash.Game.Platform
+{
+    public interface IPlatformProvider
+    {
+    }
+}

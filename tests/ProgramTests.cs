@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using DeltaDash.Desktop;
+using DeltaDash.Game;
+using DeltaDash.Game.Online;
+using Xunit;
+
+namespace DeltaDash.Tests
+{
+    public class ProgramTests
+    {
+        public ProgramTests() => Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+
+        [Fact]
+        public void MainDisposesRichPresenceAndInstallsPendingUpdate()
+        {
+            File.Delete("game.ini");
+            Directory.CreateDirectory("update/Data");
+            File.WriteAllText("update/Data/map.txt", "new");
+
+            Program.Main();
+
+            Assert.True(GameBase.Instance.Context.DiscordRPCClient.IsDisposed);
+            Assert.Equal("new", File.ReadAllText("Data/map.txt"));
+            Assert.False(Updater.Pending);
+        }
+
+        [Fact]
+        public void MainCreatesNoRichPresenceWhenTurnedOff()
+        {
+            File.WriteAllText("game.ini", "RichPresence = false");
+
+            Program.Main();
+
+            Assert.Null(GameBase.Instance.Context.DiscordRPCClient);
+        }
+    }
+}
