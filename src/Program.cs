@@ -57,7 +57,7 @@ namespace DeltaDash.Desktop
 
             var hostOptions = new HostOptions
             {
-                BindIPC = false,
+                BindIPC = true,
                 PortableInstallation = true,
                 BypassCompositor = true,
             };

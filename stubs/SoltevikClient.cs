@@ -1,4 +1,4 @@
-// Stand-in for the client of the Soltevik online sign-in service, which can't be had here.
+// Stand-in for the client of the Soltevik online sign-in service.
 namespace DeltaDash.Game.Online
 {
     public class SoltevikClient

@@ -1,14 +1,15 @@
-// Stand-in for the osu!framework game engine (not served here): only the members Delta Dash calls.
+// Stand-in for the osu!framework game engine: only the members Delta Dash calls.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using osu.Framework.Platform;
 
 namespace osu.Framework
 {
     public static class Host
     {
-        public static GameHost GetSuitableDesktopHost(string gameName, HostOptions options) => new GameHost();
+        public static GameHost GetSuitableDesktopHost(string gameName, HostOptions options) => new GameHost(gameName, options);
     }
 
     public class Game : IDisposable
@@ -28,12 +29,19 @@ namespace osu.Framework.Platform
 
     public class GameHost : IDisposable
     {
-        public bool IsPrimaryInstance => true;
+        public readonly bool IsPrimaryInstance = true;
 
-        // No window opens: the game loads, then returns as if closed.
+        private readonly Mutex instanceMutex;
+
+        public GameHost(string gameName, HostOptions options)
+        {
+            if (options.BindIPC)
+                instanceMutex = new Mutex(true, gameName, out IsPrimaryInstance);
+        }
+
         public void Run(Game game) => game.LoadComplete();
 
-        public void Dispose() { }
+        public void Dispose() => instanceMutex?.Dispose();
     }
 }
 

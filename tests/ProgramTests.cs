@@ -1,22 +1,23 @@
-using System;
 using System.IO;
 using DeltaDash.Desktop;
 using DeltaDash.Game;
 using DeltaDash.Game.Online;
+using osu.Framework.Platform;
 using Xunit;
 
 namespace DeltaDash.Tests
 {
     public class ProgramTests
     {
-        public ProgramTests() => Directory.SetCurrentDirectory(AppContext.BaseDirectory);
-
         [Fact]
         public void MainDisposesRichPresenceAndInstallsPendingUpdate()
         {
             File.Delete("game.ini");
             Directory.CreateDirectory("update/Data");
             File.WriteAllText("update/Data/map.txt", "new");
+            using (new GameHost("Delta Dash", new() { BindIPC = true }))
+                Program.Main();
+            Assert.True(Updater.Pending);
 
             Program.Main();
 

@@ -1,4 +1,6 @@
 namespace DeltaDash.Game.Enums
 {
     public enum OperatingSystem { Windows, Unix, MacOS, Unknown }
+
+    public enum Platform { Desktop }
 }

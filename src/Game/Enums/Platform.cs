@@ -1,4 +1,0 @@
-namespace DeltaDash.Game.Enums
-{
-    public enum Platform { Desktop }
-}
