@@ -69,7 +69,7 @@ namespace DeltaDash.Desktop
                 if (!host.IsPrimaryInstance)
                 {
                     Logger.Log("Delta Dash does not support running multiple instances!",
-                               osu.Framework.Logging.LoggingTarget.Network, osu.Framework.Logging.LogLevel.Verbose);
+                               LoggingTarget.Network, LogLevel.Verbose);
                     return;
                 }
 
