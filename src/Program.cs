@@ -53,8 +53,6 @@ namespace DeltaDash.Desktop
                     break;
             }
 
-            DeltaDash.Game.Enums.Platform platform = DeltaDash.Game.Enums.Platform.Desktop;
-
             var hostOptions = new HostOptions
             {
                 BindIPC = true,
@@ -75,7 +73,7 @@ namespace DeltaDash.Desktop
 
                 using (GameBase game = new DeltaDash.Game.Game())
                 {
-                    game.Context.Platform = platform;
+                    game.Context.Platform = Platform.Desktop;
                     game.Context.OperatingSystem = operatingSystem;
                     game.Context.PlatformProvider = platformProvider;
 
